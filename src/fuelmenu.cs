@@ -18,6 +18,7 @@ public class fuelmenu : MonoBehaviour {
 	}
 	public void anamnenu() {
 		Application.LoadLevel ("Anamenu");
+		Time.timeScale = 1;
 	}
 	
 }

@@ -5,7 +5,7 @@ using Xunit;
 
 public class Jobs {
 	[Theory]
-	[InlineData ("truckkargo sehir girisac anamnenu", "truckkargo: LevelManager .*\nsehir: city .*\ngirisac: giris .*\nanamnenu: Anamenu ")]
+	[InlineData ("truckkargo sehir girisac anamnenu", "truckkargo: LevelManager .*\nsehir: city .*\ngirisac: giris .*\nanamnenu: Anamenu timeScale=1 ")]
 	[InlineData ("sehir restartss", "restartss: city timeScale=1 ")]
 	[InlineData ("yuksec arabasistemac", "yuksec: .* brakeInput=1 canControl=False kontrol=False yukicon=False yukpanel=True yukbosalt=False .*\narabasistemac: .* brakeInput=0 canControl=True ")]
 	[InlineData ("yukbosalt", "yukbosalt: .* yukbosalt=True ")]
